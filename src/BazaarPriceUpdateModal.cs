@@ -241,7 +241,7 @@ namespace RalreMex.Forms.Stock
                             await Task.Run(() => UpdateBarcodeStock(item.BARCODESTOCK_Extras.FirstOrDefault()));
                         }
                     }
-                    progressPanel1.Description = count.ToString() + "/" + selectedRows.Count + " Gü0ncellendi";
+                    progressPanel1.Description = count.ToString() + "/" + selectedRows.Count + " Güncellendi";
                     await Task.Run(() => UpdateBarcode(item));
                 }
             }
