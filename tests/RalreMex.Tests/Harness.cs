@@ -22,6 +22,9 @@ namespace RalreMex.Tests
         /// <summary>Texts of the message boxes the forms showed; each one is closed at once.</summary>
         public static readonly List<string> Messages = new List<string>();
 
+        /// <summary>The file that an open file dialog is answered with.</summary>
+        public static string FileToOpen;
+
         static System.Windows.Forms.Timer closer;
 
         /// <summary>A temporary copy of the seed data file, changed by <paramref name="edit"/>.</summary>
@@ -41,7 +44,7 @@ namespace RalreMex.Tests
             if (closer == null)
             {
                 closer = new System.Windows.Forms.Timer { Interval = 50 };
-                closer.Tick += (s, e) => CloseMessageBoxes();
+                closer.Tick += (s, e) => AnswerDialogs();
                 closer.Start();
             }
             Messages.Clear();
@@ -54,13 +57,21 @@ namespace RalreMex.Tests
             return form;
         }
 
-        static void CloseMessageBoxes()
+        static void AnswerDialogs()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 if (f.GetType().Name == "MessageBoxForm")
                 {
                     Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
                     f.Close();
+                }
+                else if (f.GetType().Name == "DialogForm" && FileToOpen != null)
+                {
+                    // Mono's file dialog: the editable combo box is the file name, then Open.
+                    f.Controls.OfType<ComboBox>().First(x => x.DropDownStyle != ComboBoxStyle.DropDownList && x.GetType() == typeof(ComboBox)).Text = FileToOpen;
+                    Button open = f.Controls.OfType<Button>().First(x => x.Text == "Open");
+                    FileToOpen = null;
+                    f.BeginInvoke((Action)open.PerformClick);
                 }
         }
 

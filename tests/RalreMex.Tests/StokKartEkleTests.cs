@@ -246,13 +246,25 @@ namespace RalreMex.Tests
         }
 
         [Fact]
-        public void Tax_lookups_show_the_chosen_percentage()
+        public void Tax_lookups_show_the_percentage_and_a_picture_is_loaded_from_a_file()
         {
             Open(null);
             C<LookUpEdit>("lookKDVOUT").EditValue = 2;
             C<LookUpEdit>("lookKDVIN").EditValue = 3;
             Assert.Equal(10m, Convert.ToDecimal(C<TextEdit>("txtOutKDV").EditValue));
             Assert.Equal(1m, Convert.ToDecimal(C<TextEdit>("txtInKdv").EditValue));
+
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+            new Bitmap(7, 5).Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            var picture = C<PictureEdit>("pictureEdit1");
+            Harness.FileToOpen = file;
+            Click("simpleButton2");
+            Assert.Equal(7, picture.Image.Width);
+            picture.Image = null;
+            Harness.FileToOpen = file;
+            Harness.Call(picture, "OnClick", EventArgs.Empty);
+            Assert.Equal(5, picture.Image.Height);
+            File.Delete(file);
         }
 
         [Fact]
