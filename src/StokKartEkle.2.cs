@@ -892,7 +892,6 @@ namespace RalreMex.Forms.Stock
             uNITSBindingSource.DataSource = units;
             tAXESBindingSource.DataSource = taxes;
             pRICEPRODUCTSBindingSource.DataSource = pModel;
-            gridView2.RefreshData();
             if (main == null)
             {
                 txtCode.Text = (lastdocumentno + 1).ToString();

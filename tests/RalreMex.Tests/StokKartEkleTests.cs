@@ -23,6 +23,7 @@ namespace RalreMex.Tests
     public class StokKartEkleTests : IDisposable
     {
         private readonly List<Form> forms = new List<Form>();
+        private readonly List<string> files = new List<string>();
         private string data;
         private Form form;
 
@@ -30,12 +31,13 @@ namespace RalreMex.Tests
         {
             foreach (Form f in forms.Where(x => !x.IsDisposed))
                 f.Dispose();
-            File.Delete(data);
+            files.ForEach(File.Delete);
         }
 
         private Form Open(Action<JObject> edit, params string[] args)
         {
             data = Harness.DataCopy(edit);
+            files.Add(data);
             form = Harness.Start(data, null, args);
             forms.Add(form);
             Harness.Pump(() => !C<ProgressPanel>("progressPanel1").Visible);
@@ -226,6 +228,16 @@ namespace RalreMex.Tests
             Assert.Equal(5, view.RowCount);
             // entries count up, exits down, the transfer (TRCODE 13) not at all: 100 - 20 + 30 - 10
             Assert.Equal(string.Format("{0:n2}", 100m), C<GridColumn>("gridColumn4").SummaryText);
+            Color Back(int row)
+            {
+                var appearance = new DevExpress.Utils.AppearanceObject();
+                Harness.Call(form, "gridView3_RowCellStyle", view, new RowCellStyleEventArgs(row, C<GridColumn>("colIO"), null, appearance));
+                return appearance.BackColor;
+            }
+            Assert.Equal(new[] { "Giriş", "Çıkış" }, new[] { 0, 1 }.Select(x => view.GetRowCellValue(x, C<GridColumn>("colIO"))));
+            Assert.NotEqual(Color.Empty, Back(0));
+            Assert.NotEqual(Color.Empty, Back(1));
+            Assert.NotEqual(Back(0), Back(1));
 
             C<DateEdit>("txtDate2").EditValue = new DateTime(2026, 1, 31);
             C<ComboBoxEdit>("comboRG").SelectedIndex = 2;
