@@ -82,10 +82,7 @@ namespace RalreMex.Forms.Stock
                 // BARCODESTOCK_Extras is present before prices are computed.
                 selectedRows = await Task.Run(() => repository.GetBarcodeStockAllDatawithPic(selectedRows.Select(x => x.ID).ToList()));
 
-                // This method is async void and is not awaited, so the grid is bound before
-                // marketplace quantities arrive, and its finally can re-enable controls while Load
-                // is still running.
-                CheckBazaarProduct();
+                await CheckBazaarProduct();
                 gridControlMain.DataSource = selectedRows;
             }
             catch (Exception ex)
@@ -281,7 +278,7 @@ namespace RalreMex.Forms.Stock
 
 
 
-        private async void CheckBazaarProduct()
+        private async Task CheckBazaarProduct()
         {
             try
             {

@@ -1162,6 +1162,8 @@ namespace RalreMex.Forms.Stock
                 if (main == null || !bazaarProductControl1.DoValidations())
                     return;
                 TrendyolProduct trdd = await bazaarProductControl1.GetTrendyolProductAsync().ConfigureAwait(true);
+                if (trdd is null)
+                    return;
                 using (garleniaRepository rp = new garleniaRepository())
                 {
                     MAINSTOCK_Extras mainExt = rp.GetMainStokExtra(main.ID);

@@ -48,14 +48,18 @@ namespace RalreMex.Tests
             return products;
         }
 
-        private List<BARCODESTOCK> Open(string productsFile, int onTrendyol)
+        /// <summary>The Trendyol quantities that the rows held the moment Kaydet was enabled.</summary>
+        private int?[] quantitiesWhenEnabled;
+
+        private List<BARCODESTOCK> Open(string productsFile)
         {
             server = new BazaarServer(BazaarServer.FreePort(), "ralremex", "ralremex123", productsFile);
             server.Start();
             data = Harness.DataCopy();
             form = Harness.Start(data, server.BaseAddress, "bazaar-price", "1", "2", "3", "4");
-            Harness.Pump(() => Rows()?.Count(x => x.TrendYolQuantity != null) == onTrendyol && C<SimpleButton>("btnSave").Enabled);
-            Harness.Idle(200);
+            var save = C<SimpleButton>("btnSave");
+            save.EnabledChanged += (s, e) => quantitiesWhenEnabled ??= save.Enabled ? C<List<BARCODESTOCK>>("selectedRows").Select(x => x.TrendYolQuantity).ToArray() : null;
+            Harness.Pump(() => Rows() != null && save.Enabled);
             return Rows();
         }
 
@@ -80,11 +84,12 @@ namespace RalreMex.Tests
         [Fact]
         public void Opens_logged_in_with_marketplaces_rows_and_their_Trendyol_quantities()
         {
-            List<BARCODESTOCK> rows = Open(Path.Combine(dir, "products.json"), 3);
+            List<BARCODESTOCK> rows = Open(Path.Combine(dir, "products.json"));
             Assert.False(string.IsNullOrEmpty(SingleSharedPrimal.tokeBazaar));
             Assert.Equal(new[] { "N11", "Trendyol" }, C<RadioGroup>("radioGrpBazaars").Properties.Items.Select(x => x.Description));
             Assert.Equal(new[] { "ÇELİK TÜP 12 LT", "ÇELİK TÜP 50 LT", "ALÜMİNYUM TÜP 10 LT", "ALTIN KAPLAMA VANA" }, rows.Select(x => x.MAINSTOCK1.PRODUCT));
-            Assert.Equal(new int?[] { 10, 3, null, 30 }, rows.Select(x => x.TrendYolQuantity));
+            Assert.Equal(new int?[] { 10, 3, null, 30 }, quantitiesWhenEnabled);
+            Assert.Equal(quantitiesWhenEnabled, rows.Select(x => x.TrendYolQuantity));
             var view = C<GridView>("gridViewMain");
             var column = view.Columns["TrendYolQuantity"];
             Color Back(int row)
@@ -99,7 +104,7 @@ namespace RalreMex.Tests
         [Fact]
         public void Save_raises_prices_and_recomputes_Trendyol_prices_per_price_unit()
         {
-            Open(TrendyolFile(10, 4, 6, 30), 4);
+            Open(TrendyolFile(10, 4, 6, 30));
             Save(1, "10", "15");
             Harness.Pump(() => Stored().All(x => Math.Abs(x.OUTPRICE - 220) < 1e-9));
             Harness.Idle();
@@ -121,7 +126,7 @@ namespace RalreMex.Tests
         [Fact]
         public void Empty_rate_or_Trendyol_commission_is_refused_and_N11_is_raised_on_the_server()
         {
-            Open(TrendyolFile(10, 4, 6, 30), 4);
+            Open(TrendyolFile(10, 4, 6, 30));
             Save(1, "", "15");
             Harness.Pump(() => Harness.Messages.Count == 1);
             Save(1, "10", "");

@@ -306,6 +306,13 @@ namespace RalreMex.Tests
             Assert.NotEmpty(Harness.Get<DXErrorProvider>(product, "dxErrorProvider1").GetError(Edit("txtListPrice")));
             Assert.Equal(299.9, Repo().GetMainStokExtra(1).Model.BazaarProducts.TrendyolProduct.ProductRequest.ListPrice);
             Assert.True(form.Visible);
+
+            // a user without marketplaces never gets the control loaded; its Kaydet keeps the stored product
+            Open(d => d["USERS"][0]["IsBazaar"] = 0, "stock", "1");
+            Show("tab_Bazaar");
+            Click("btnSaveBazzar");
+            Harness.Idle();
+            Assert.NotNull(Repo().GetMainStokExtra(1).Model.BazaarProducts.TrendyolProduct);
         }
 
         [Fact]
