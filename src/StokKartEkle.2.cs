@@ -12,7 +12,6 @@ using DevExpress.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using RalreMex.Data.Model.Model;
-using RalreMex.Data.Model.CustomModels;
 using RalreMex.Data.Model.CustomModels.Bazaar;
 using RalreMex.Models.Extra.Bazaar;
 using System.Linq;
@@ -1167,9 +1166,7 @@ namespace RalreMex.Forms.Stock
                 using (garleniaRepository rp = new garleniaRepository())
                 {
                     MAINSTOCK_Extras mainExt = rp.GetMainStokExtra(main.ID);
-                    StockExtras ext = mainExt.Model ?? new StockExtras();
-                    ext.BazaarProducts = new BazaarProducts { TrendyolProduct = trdd };
-                    mainExt.Model = ext;
+                    mainExt.Model.BazaarProducts = new BazaarProducts { TrendyolProduct = trdd };
                     rp.UpdateMainstockExtras(mainExt);
                 }
                 MessageBox.Show("Pazar Yeri Ürün Bilgileri Kaydedildi", "Bilgi", MessageBoxButtons.OK);

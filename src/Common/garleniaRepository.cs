@@ -56,12 +56,7 @@ namespace RalreMex.Common
 
         public MAINSTOCK GetMainStock(int id) => Resolve(Db.MAINSTOCK.FirstOrDefault(x => x.ID == id));
 
-        public MAINSTOCK InsertMainStock(MAINSTOCK row) => Change(t =>
-        {
-            row.ID = NextId(t.MAINSTOCK, x => x.ID);
-            t.MAINSTOCK.Add(row);
-            return row;
-        });
+        public MAINSTOCK InsertMainStock(MAINSTOCK row) => Change(t => Add(t.MAINSTOCK, row, x => x.ID, (x, id) => x.ID = id));
 
         public MAINSTOCK UpdateMainStock(MAINSTOCK row) => Change(t => Replace(t.MAINSTOCK, row, x => x.ID));
 

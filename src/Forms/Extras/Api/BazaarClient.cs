@@ -27,23 +27,15 @@ namespace RalreMex.Forms.Extras.Api
         }
 
         // The server's RSA public key, in the XML format of RSACryptoServiceProvider.ToXmlString(false).
-        public async Task<string> Login2Async()
+        public Task<string> Login2Async()
         {
-            using (var res = await SendAsync(HttpMethod.Get, "api/auth/publickey").ConfigureAwait(false))
-            {
-                res.EnsureSuccessStatusCode();
-                return await res.Content.ReadAsStringAsync().ConfigureAwait(false);
-            }
+            return GetStringAsync(HttpMethod.Get, "api/auth/publickey");
         }
 
         // Posts the (encrypted) credentials; returns the server's JSON answer, e.g. {"Token":"..."}.
-        public async Task<string> LoginAsync(AuthenticateModel model)
+        public Task<string> LoginAsync(AuthenticateModel model)
         {
-            using (var res = await SendAsync(HttpMethod.Post, "api/auth/login", Json(model)).ConfigureAwait(false))
-            {
-                res.EnsureSuccessStatusCode();
-                return await res.Content.ReadAsStringAsync().ConfigureAwait(false);
-            }
+            return GetStringAsync(HttpMethod.Post, "api/auth/login", Json(model));
         }
 
         // One page of Trendyol products; null when the server answers with a non-success status.
@@ -60,10 +52,15 @@ namespace RalreMex.Forms.Extras.Api
         }
 
         // Raises the N11 prices on the server by the given percent; returns the server's answer.
-        public async Task<string> N11_UpdateProductByPercent(decimal percent)
+        public Task<string> N11_UpdateProductByPercent(decimal percent)
         {
-            var path = "api/n11/products/percent?value=" + percent.ToString(CultureInfo.InvariantCulture);
-            using (var res = await SendAsync(HttpMethod.Post, path).ConfigureAwait(false))
+            return GetStringAsync(HttpMethod.Post, "api/n11/products/percent?value=" + percent.ToString(CultureInfo.InvariantCulture));
+        }
+
+        // The server's answer as text; a non-success status throws.
+        private async Task<string> GetStringAsync(HttpMethod method, string path, HttpContent content = null)
+        {
+            using (var res = await SendAsync(method, path, content).ConfigureAwait(false))
             {
                 res.EnsureSuccessStatusCode();
                 return await res.Content.ReadAsStringAsync().ConfigureAwait(false);
