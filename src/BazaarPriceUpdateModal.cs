@@ -178,7 +178,7 @@ namespace RalreMex.Forms.Stock
                 if (selectedBazaarName == bazaars.FirstOrDefault(x => x.TypeID == 1)?.Name)
                 {
                     var n11Products = await _bazaarClient.N11_GetProductsAsync();
-                    await _bazaarClient.N11_UpdateProductByPercent(Convert.ToDecimal(1));
+                    await _bazaarClient.N11_UpdateProductByPercent(Convert.ToDecimal(txtPercentage.Text));
                 }
                 foreach (var item in selectedRows)
                 {

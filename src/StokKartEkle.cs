@@ -115,11 +115,11 @@ namespace RalreMex.Forms.Stock
 
                     // The warehouse tab is hidden for a new card, and the stock query then runs
                     // with ID 0.
-                    tabDepoDurum.PageVisible = MainStock != null;
-                    gridControlDepo.DataSource = rp.GetMainStokQty(MainStock?.ID ?? 0);
+                    tabDepoDurum.PageVisible = main != null;
+                    gridControlDepo.DataSource = rp.GetMainStokQty(main?.ID ?? 0);
                     if (main != null)
                     {
-                        setBazarDetailData(rp);
+                        await setBazarDetailData(rp);
                     }
                 }
                 // The detail tab is shown only when IsHyDataService is exactly 1.
@@ -139,7 +139,7 @@ namespace RalreMex.Forms.Stock
             }
         }
 
-        private async void setBazarDetailData(garleniaRepository rp)
+        private async Task setBazarDetailData(garleniaRepository rp)
         {
             try
             {
@@ -195,22 +195,25 @@ namespace RalreMex.Forms.Stock
             {
                 try
                 {
-                    garleniaRepository rp = new garleniaRepository();
+                    using garleniaRepository rp = new garleniaRepository();
                     gelenGiden = rp.GetMainStokHareket(cardid);
 
 
                 }
                 catch (Exception ex)
                 {
-                    gridAlim.DataSource = null;
-                    gridSatis.DataSource = null;
+                    Invoke(new Action(() =>
+                    {
+                        gridAlim.DataSource = null;
+                        gridSatis.DataSource = null;
+                    }));
                     Logger.AddLog(ex);
                     logop.DataErors(ex.Message + '\n' + ex.StackTrace, "find", "object", Name);
                 }
             });
-            // Item1 fills gridAlim and Item2 fills gridSatis.
-            gelen = gelenGiden.Item1;
-            giden = gelenGiden.Item2;
+            // Item1 fills gridAlim and Item2 fills gridSatis; both stay empty when the query failed.
+            gelen = gelenGiden?.Item1;
+            giden = gelenGiden?.Item2;
             gridAlim.DataSource = gelen;
             gridSatis.DataSource = giden;
 

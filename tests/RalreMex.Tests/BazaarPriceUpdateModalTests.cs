@@ -139,7 +139,7 @@ namespace RalreMex.Tests
             Harness.Pump(() => Stored().All(x => Math.Abs(x.OUTPRICE - 220) < 1e-9));
             Assert.Equal(240, Stored()[0].BARCODESTOCK_Extras.Single().Model.BazaarProducts.TrendyolProduct.ProductRequest.ListPrice);
             var n11 = new BazaarClient(new HttpClient()).N11_GetProductsAsync().Result;
-            Assert.Equal(280 * 1.01, n11.Single().SalePrice, 6);
+            Assert.Equal(280 * 1.1, n11.Single().SalePrice, 6);
         }
     }
 }

@@ -14,6 +14,7 @@ using Newtonsoft.Json.Linq;
 using RalreMex.Common;
 using RalreMex.Data.Model.Model;
 using RalreMex.Forms.Extras;
+using RalreMex.Forms.Stock;
 using RalreMex.Forms.Stocks;
 using Xunit;
 
@@ -202,6 +203,11 @@ namespace RalreMex.Tests
             int tl = lines.FindIndex(x => x.CURRENCYID == 1);
             Assert.Equal((decimal)(lines[tl].TAXABLEAMOUNT / lines[tl].QUANTITY), Convert.ToDecimal(view.GetRowCellValue(tl, C<GridColumn>("colPRICE"))));
             Assert.Equal(2, C<GridView>("gridViewSatis").RowCount);
+
+            // a failing movement query leaves both grids empty, and the card still loads
+            Open(d => d["VOUCHERLINES"] = new JArray(JValue.CreateNull()), "stock", "1");
+            Assert.Equal(0, C<GridView>("gridViewAlim").RowCount + C<GridView>("gridViewSatis").RowCount);
+            Assert.Equal("1001", C<TextEdit>("txtCode").Text);
         }
 
         [Fact]
@@ -214,6 +220,14 @@ namespace RalreMex.Tests
             Assert.Equal(30m, Convert.ToDecimal(view.GetRowCellValue(0, C<GridColumn>("gridColumn7"))));
             Assert.Equal("MERKEZ DEPO", view.GetRowCellDisplayText(0, C<GridColumn>("colWAREHOUSEID")));
             Assert.Equal("Aktif", view.GetRowCellDisplayText(0, C<GridColumn>("colACTIVE")));
+
+            // a caller that sets only the edited card, not MainStock, gets the same page
+            form = new StokKartEkle { main = Repo().GetMainStock(1) };
+            forms.Add(form);
+            form.Show();
+            Harness.Pump(() => !C<ProgressPanel>("progressPanel1").Visible);
+            Assert.True(C<TabNavigationPage>("tabDepoDurum").PageVisible);
+            Assert.Equal(1, C<GridView>("gridView2").RowCount);
         }
 
         [Fact]
