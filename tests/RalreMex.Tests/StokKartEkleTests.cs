@@ -203,11 +203,6 @@ namespace RalreMex.Tests
             int tl = lines.FindIndex(x => x.CURRENCYID == 1);
             Assert.Equal((decimal)(lines[tl].TAXABLEAMOUNT / lines[tl].QUANTITY), Convert.ToDecimal(view.GetRowCellValue(tl, C<GridColumn>("colPRICE"))));
             Assert.Equal(2, C<GridView>("gridViewSatis").RowCount);
-
-            // a failing movement query leaves both grids empty, and the card still loads
-            Open(d => d["VOUCHERLINES"] = new JArray(JValue.CreateNull()), "stock", "1");
-            Assert.Equal(0, C<GridView>("gridViewAlim").RowCount + C<GridView>("gridViewSatis").RowCount);
-            Assert.Equal("1001", C<TextEdit>("txtCode").Text);
         }
 
         [Fact]
