@@ -35,7 +35,7 @@ namespace RalreMex.Forms.Stock
             this.lookPriceGroup.Location = new System.Drawing.Point(87, 344);
             this.lookPriceGroup.Name = "lookPriceGroup";
             this.lookPriceGroup.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
-            this.lookPriceGroup.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
+            this.lookPriceGroup.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(255, 128, 128);
             this.lookPriceGroup.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.lookPriceGroup.Properties.Appearance.Options.UseBackColor = true;
             this.lookPriceGroup.Properties.Appearance.Options.UseFont = true;
@@ -247,7 +247,7 @@ namespace RalreMex.Forms.Stock
             // 
             // betonDetails1
             // 
-            this.betonDetails1.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
+            this.betonDetails1.Appearance.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
             this.betonDetails1.Appearance.Font = new System.Drawing.Font("Segoe UI", 12F);
             this.betonDetails1.Appearance.Options.UseBackColor = true;
             this.betonDetails1.Appearance.Options.UseFont = true;
@@ -525,7 +525,7 @@ namespace RalreMex.Forms.Stock
             // 
             // gridColumn18
             // 
-            this.gridColumn18.AppearanceCell.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.gridColumn18.AppearanceCell.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             this.gridColumn18.AppearanceCell.Options.UseBackColor = true;
             this.gridColumn18.Caption = "Seri No Ürün";
             this.gridColumn18.FieldName = "SERINO";
@@ -628,7 +628,7 @@ namespace RalreMex.Forms.Stock
             // 
             // colTRCODEEX
             // 
-            this.colTRCODEEX.AppearanceCell.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
+            this.colTRCODEEX.AppearanceCell.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
             this.colTRCODEEX.AppearanceCell.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Bold);
             this.colTRCODEEX.AppearanceCell.Options.UseBackColor = true;
             this.colTRCODEEX.AppearanceCell.Options.UseFont = true;
@@ -868,14 +868,14 @@ namespace RalreMex.Forms.Stock
             // 
             // gridViewSatis
             // 
-            this.gridViewSatis.Appearance.ColumnFilterButton.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(194)))), ((int)(((byte)(102)))));
-            this.gridViewSatis.Appearance.ColumnFilterButton.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(162)))), ((int)(((byte)(194)))), ((int)(((byte)(102)))));
+            this.gridViewSatis.Appearance.ColumnFilterButton.BackColor = System.Drawing.Color.FromArgb(162, 194, 102);
+            this.gridViewSatis.Appearance.ColumnFilterButton.BorderColor = System.Drawing.Color.FromArgb(162, 194, 102);
             this.gridViewSatis.Appearance.ColumnFilterButton.ForeColor = System.Drawing.Color.Black;
             this.gridViewSatis.Appearance.ColumnFilterButton.Options.UseBackColor = true;
             this.gridViewSatis.Appearance.ColumnFilterButton.Options.UseBorderColor = true;
             this.gridViewSatis.Appearance.ColumnFilterButton.Options.UseForeColor = true;
-            this.gridViewSatis.Appearance.ColumnFilterButtonActive.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(223)))), ((int)(((byte)(240)))), ((int)(((byte)(163)))));
-            this.gridViewSatis.Appearance.ColumnFilterButtonActive.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(223)))), ((int)(((byte)(240)))), ((int)(((byte)(163)))));
+            this.gridViewSatis.Appearance.ColumnFilterButtonActive.BackColor = System.Drawing.Color.FromArgb(223, 240, 163);
+            this.gridViewSatis.Appearance.ColumnFilterButtonActive.BorderColor = System.Drawing.Color.FromArgb(223, 240, 163);
         }
 
         /// <summary>
@@ -885,7 +885,7 @@ namespace RalreMex.Forms.Stock
         /// </summary>
         private void InitializeComponentPart4()
         {
-            DevExpress.XtraPrinting.BarCode.Code128Generator x = new DevExpress.XtraPrinting.BarCode.Code128Generator();
+            DevExpress.XtraPrinting.BarCode.Code128Generator code128Generator1 = new DevExpress.XtraPrinting.BarCode.Code128Generator();
             this.gridViewSatis.Appearance.ColumnFilterButtonActive.ForeColor = System.Drawing.Color.Black;
             this.gridViewSatis.Appearance.ColumnFilterButtonActive.Options.UseBackColor = true;
             this.gridViewSatis.Appearance.ColumnFilterButtonActive.Options.UseBorderColor = true;
@@ -1647,7 +1647,7 @@ namespace RalreMex.Forms.Stock
             this.txtBarkod.Name = "txtBarkod";
             this.txtBarkod.Padding = new System.Windows.Forms.Padding(10, 2, 10, 0);
             this.txtBarkod.Size = new System.Drawing.Size(492, 101);
-            this.txtBarkod.Symbology = x;
+            this.txtBarkod.Symbology = code128Generator1;
             this.txtBarkod.TabIndex = 0;
             // 
             // groupControl13
