@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using RalreMex.Common;
 using RalreMex.Common.Shared;
-using RalreMex.Data.Model.CustomModels;
 using RalreMex.Data.Model.CustomModels.Bazaar;
 using RalreMex.Data.Model.Model;
 using RalreMex.Data.Model.Model.CustomClass;
@@ -34,9 +33,9 @@ namespace RalreMex.Forms.Stock
         /// </summary>
         public MAINSTOCK MainStock
         {
-            get => _main; set
+            get => _mainStock; set
             {
-                _main = value;
+                _mainStock = value;
                 onMainChange();
             }
         }
@@ -45,7 +44,7 @@ namespace RalreMex.Forms.Stock
         private List<VOUCHERLINES> giden;
         private Tuple<List<VOUCHERLINES>, List<VOUCHERLINES>> gelenGiden;
         List<STOCKMOVEMENT> fisler;
-        private MAINSTOCK _main;
+        private MAINSTOCK _mainStock;
 
 
         public void onMainChange()
@@ -74,8 +73,7 @@ namespace RalreMex.Forms.Stock
             // The stream is left open because Image.FromStream needs it for as long as the image
             // is used.
             System.IO.MemoryStream ms = new System.IO.MemoryStream(byteArrayIn);
-            System.Drawing.Image returnImage = System.Drawing.Image.FromStream(ms);
-            return returnImage;
+            return System.Drawing.Image.FromStream(ms);
         }
 
         public bool look = false;
@@ -91,7 +89,7 @@ namespace RalreMex.Forms.Stock
                 getlastdocno();
                 if (main != null)
                 {
-                    await RunTask(main.ID);
+                    await LoadGelenGiden(main.ID);
                 }
                 else
                 {
@@ -151,15 +149,11 @@ namespace RalreMex.Forms.Stock
                     MessageBox.Show("Pazaryerleri Kayıt Edilirken Bir Hata Oluştu");
                     return;
                 }
-                BazaarProducts bazProd = new();
                 var trdd = await bazaarProductControl1.GetTrendyolProductAsync().ConfigureAwait(true);
                 // If no Trendyol product comes back, the stored extras are left as they are.
                 if (trdd is null)
                     return;
-                bazProd.TrendyolProduct = trdd;
-                StockExtras ext = mainExt.Model;
-                ext.BazaarProducts = bazProd;
-                mainExt.Model = ext;
+                mainExt.Model.BazaarProducts = new BazaarProducts { TrendyolProduct = trdd };
                 rp.UpdateMainstockExtras(mainExt);
             }
             catch (Exception e)
@@ -189,7 +183,7 @@ namespace RalreMex.Forms.Stock
         string externalCode = "";
         string lastSpec = "";
 
-        private async Task RunTask(int cardid)
+        private async Task LoadGelenGiden(int cardid)
         {
             await Task.Factory.StartNew(async () =>
             {
