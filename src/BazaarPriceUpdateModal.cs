@@ -23,7 +23,7 @@ namespace RalreMex.Forms.Stock
     public partial class BazaarPriceUpdateModal : DevExpress.XtraEditors.XtraForm
     {
         garleniaRepository repository;
-        RalreMex.Forms.Extras.Api.BazaarClient _bazaarClient;
+        BazaarClient _bazaarClient;
         List<BARCODESTOCK> selectedRows;
 
         List<Bazaars> bazaars;
@@ -124,10 +124,9 @@ namespace RalreMex.Forms.Stock
             {
                 try
                 {
-                    provider.FromXmlString(publicKeyString.ToString());
+                    provider.FromXmlString(publicKeyString);
                     byte[] encryptedBytes = provider.Encrypt(bytesToBeEncrypted, true);
-                    var res = Convert.ToBase64String(encryptedBytes);
-                    return res;
+                    return Convert.ToBase64String(encryptedBytes);
                 }
                 finally
                 {
@@ -256,24 +255,11 @@ namespace RalreMex.Forms.Stock
 
         private bool UpdateBarcode(BARCODESTOCK re)
         {
-
-            var updatedResult = repository.updateBARCODESTOCK(re);
-
-            if (updatedResult != null)
-            {
-                return true;
-            }
-            return false;
+            return repository.updateBARCODESTOCK(re) != null;
         }
         private bool UpdateBarcodeStock(BARCODESTOCK_Extras re)
         {
-            var updatedResult = repository.UpdateBarcodeStockExtras(re);
-
-            if (updatedResult != null)
-            {
-                return true;
-            }
-            return false;
+            return repository.UpdateBarcodeStockExtras(re) != null;
         }
 
 
@@ -292,7 +278,6 @@ namespace RalreMex.Forms.Stock
                 if (prod != null)
                 {
                     productOnTrendYol.AddRange(prod.Content);
-                    int page = 0;
 
                     for (int i = 1; i <= prod.TotalPages; i++)
                     {
@@ -300,7 +285,6 @@ namespace RalreMex.Forms.Stock
                         {
                             prod = await _bazaarClient.Trendyol_GetProductsAsync(i, 2500);
                             productOnTrendYol.AddRange(prod.Content);
-                            page++;
                         }
                     }
                     foreach (var item in productOnTrendYol)
@@ -352,14 +336,12 @@ namespace RalreMex.Forms.Stock
                     }
                     else
                     {
-                        if (gridViewMain.GetRow(e.RowHandle) as BARCODESTOCK != null &&
-                            (gridViewMain.GetRow(e.RowHandle) as BARCODESTOCK)?.TrendYolQuantity !=
-                            (gridViewMain.GetRow(e.RowHandle) as BARCODESTOCK)?.QUANTITY)
+                        if (gridViewMain.GetRow(e.RowHandle) is BARCODESTOCK row && row.TrendYolQuantity != row.QUANTITY)
                             e.Appearance.BackColor = Color.Red;
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
